@@ -1,0 +1,11 @@
+namespace PrideNo.Controls
+{
+	public enum ToolTipEnumImg
+	{
+		None,
+		Network,
+		Warning,
+		Error,
+		Info
+	}
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace PrideNo.Converters
+{
+    public class InvertBooleanToVisibilityConverter : BooleanConverter<Visibility>
+    {
+        public InvertBooleanToVisibilityConverter() :
+            base(Visibility.Hidden, Visibility.Visible)
+        { }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace PrideNo.Converters
+{
+    public class InvertBooleanToVisibilityConverterEx : BooleanConverter<Visibility>
+    {
+        public InvertBooleanToVisibilityConverterEx() :
+            base(Visibility.Collapsed, Visibility.Visible)
+        { }
+    }
+}

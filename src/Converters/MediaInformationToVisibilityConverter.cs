@@ -1,0 +1,34 @@
+using System;
+using System.Globalization;
+using System.Windows;
+using System.Windows.Data;
+
+namespace PrideNo.Converters
+{
+    public class MediaInformationToVisibilityConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            Visibility result = Visibility.Hidden;
+            int tmp;
+
+            if (value != null)
+            {
+                if (int.TryParse(value.ToString(), out tmp))
+                {
+                    if (tmp > 0)
+                    {
+                        result = Visibility.Visible;
+                    }
+                }
+            }
+
+            return result;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
