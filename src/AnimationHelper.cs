@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using PRITALORCore.Logging;
+using STUICore.Logging;
 
 namespace PrideNo
 {

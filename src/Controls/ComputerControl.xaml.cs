@@ -17,7 +17,7 @@ namespace PrideNo.Controls
             DependencyProperty.Register("ComputerName", typeof(string), typeof(ComputerControl));
 
         public static readonly DependencyProperty ComputerModelProperty =
-            DependencyProperty.Register("ComputerModelProperty", typeof(string), typeof(ComputerControl));
+            DependencyProperty.Register("ComputerModel", typeof(string), typeof(ComputerControl));
 
         #endregion
 

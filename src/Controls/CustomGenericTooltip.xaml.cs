@@ -2,17 +2,10 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using PRITALORCore.Logging;
+using STUICore.Logging;
 
 namespace PrideNo.Controls
 {
-    public enum ToolTipEnumImg
-    {
-        Backup,
-        Restore,
-        Status,
-        Options
-    }
     /// <summary>
     /// Interaction logic for CustomGenericTooltip.xaml
     /// </summary>

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using PRITALORCore.Logging;
+using STUICore.Logging;
 
 
 namespace PrideNo.Controls

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.ComponentModel;
-using PRITALORCore.Core;
+using STUICore.Core;
 
 namespace PrideNo.Controls
 {
@@ -55,10 +55,10 @@ namespace PrideNo.Controls
             if (DesignerProperties.GetIsInDesignMode(this))
             {
                 BackupHistoryList = new CollectionOnlineBackupHistory();
-                BackupHistoryList.Add(new PRITALORCore.Core.OnlineBackupHistory(30, 123, new DateTime(2012, 10, 5)));
-                BackupHistoryList.Add(new PRITALORCore.Core.OnlineBackupHistory(150, 210, new DateTime(2012, 10, 8)));
-                BackupHistoryList.Add(new PRITALORCore.Core.OnlineBackupHistory(3000, 25400, new DateTime(2012, 10, 15)));
-                BackupHistoryList.Add(new PRITALORCore.Core.OnlineBackupHistory(4000, 45400, new DateTime(2012, 10, 20)));
+                BackupHistoryList.Add(new STUICore.Core.OnlineBackupHistory(30, 123, new DateTime(2012, 10, 5)));
+                BackupHistoryList.Add(new STUICore.Core.OnlineBackupHistory(150, 210, new DateTime(2012, 10, 8)));
+                BackupHistoryList.Add(new STUICore.Core.OnlineBackupHistory(3000, 25400, new DateTime(2012, 10, 15)));
+                BackupHistoryList.Add(new STUICore.Core.OnlineBackupHistory(4000, 45400, new DateTime(2012, 10, 20)));
             }
         }
 

@@ -6,6 +6,10 @@ namespace PrideNo.Controls
 		Network,
 		Warning,
 		Error,
-		Info
+		Info,
+		Backup,
+		Restore,
+		Status,
+		Options
 	}
 }

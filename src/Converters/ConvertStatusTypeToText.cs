@@ -45,7 +45,7 @@ namespace PrideNo.Converters
                         result = GenericTranslateManager.GetInstance().getValueByKey("IDS_OCDP_148");
                         break;
                     default:
-                        UILoger.Log("Unable to convert statut value not found !", LogLevelEnum.ERROR);
+                        UILoger.Log("Unable to convert statut value not found !", LogLevelEnum.Error);
                         break;
                 }
             }

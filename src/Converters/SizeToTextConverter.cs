@@ -35,8 +35,8 @@ namespace PrideNo.Converters
                     // branch.
                     if (fileSize / 1024 / 1024 / 1024 > 0)
                     {
-                        //It is in MBytes ... / 1024 / 1024 ...
-                        double resultSize = fileSize / 1024d / 1024d;
+                        //It is in GBytes ... / 1024 / 1024 / 1024 ...
+                        double resultSize = fileSize / 1024d / 1024d / 1024d;
                         // resultSize / 100 < 1 means resultSize below 100, which is shown with
                         // "0.#"; at 100 and above it is rounded with "0". The number uses the UI
                         // culture's decimal separator while the outer format uses the current
