@@ -15,7 +15,7 @@ namespace PrideNo.Controls
         #region Field
 
         public static readonly DependencyProperty OnlineBackupHistoryListProperty =
-            DependencyProperty.Register("BackupHistoryList", typeof(CollectionOnlineBackupHistory), typeof(OnlineBackupHistory), new FrameworkPropertyMetadata(new CollectionOnlineBackupHistory()));
+            DependencyProperty.Register("BackupHistoryList", typeof(CollectionOnlineBackupHistory), typeof(OnlineBackupHistory));
 
         public static readonly DependencyProperty TitleBackupedFilesProperty =
             DependencyProperty.Register("TitleBackupedFiles", typeof(string), typeof(OnlineBackupHistory), new FrameworkPropertyMetadata(string.Empty));
@@ -45,6 +45,7 @@ namespace PrideNo.Controls
         public OnlineBackupHistory()
         {
             InitializeComponent();
+            SetCurrentValue(OnlineBackupHistoryListProperty, new CollectionOnlineBackupHistory());
             radChart.DefaultView.ChartLegend.Visibility = Visibility.Collapsed;
             radChart.DefaultView.ChartArea.AxisX.DefaultLabelFormat = "dd-MMM";
             radChart.DefaultView.ChartArea.AxisX.IsDateTime = true;

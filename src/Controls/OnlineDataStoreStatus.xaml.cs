@@ -17,7 +17,7 @@ namespace PrideNo.Controls
             DependencyProperty.Register("SyncCommand", typeof(ICommand), typeof(OnlineDataStoreStatus));
 
         public static readonly DependencyProperty OnlineDataStorageInfProperty =
-            DependencyProperty.Register("OnlineDataStorageInf", typeof(OnlineDataStorageInfo), typeof(OnlineDataStoreStatus), new FrameworkPropertyMetadata(new OnlineDataStorageInfo()));
+            DependencyProperty.Register("OnlineDataStorageInf", typeof(OnlineDataStorageInfo), typeof(OnlineDataStoreStatus));
 
         public static readonly DependencyProperty IsBusyProperty =
             DependencyProperty.Register("IsBusy", typeof(bool), typeof(OnlineDataStoreStatus), new FrameworkPropertyMetadata(false));
@@ -34,6 +34,7 @@ namespace PrideNo.Controls
         public OnlineDataStoreStatus()
         {
             this.InitializeComponent();
+            SetCurrentValue(OnlineDataStorageInfProperty, new OnlineDataStorageInfo());
         }
         #endregion
 
