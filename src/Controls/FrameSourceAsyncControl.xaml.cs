@@ -16,7 +16,7 @@ namespace PrideNo.Controls
     {
         public static readonly DependencyProperty FrameSourceURIProperty =
             DependencyProperty.Register("FrameSourceURI", typeof (Uri), typeof (FrameSourceAsyncControl),
-                                        new FrameworkPropertyMetadata(null, OnFirstPropertyChanged));
+                                        new FrameworkPropertyMetadata(null, OnFrameSourceURIChanged));
 
         public static readonly DependencyProperty FrameSourceDefaultURIProperty =
             DependencyProperty.Register("FrameSourceDefaultURI", typeof (Uri), typeof (FrameSourceAsyncControl),
@@ -84,7 +84,7 @@ namespace PrideNo.Controls
         }
 
 
-        private static void OnFirstPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
+        private static void OnFrameSourceURIChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
             var myControl = sender as FrameSourceAsyncControl;
             if (myControl != null)

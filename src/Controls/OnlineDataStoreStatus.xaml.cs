@@ -38,7 +38,7 @@ namespace PrideNo.Controls
         }
         #endregion
 
-        #region Ocerrided
+        #region Overridden
         protected override void OnInitialized(EventArgs e)
         {
             base.OnInitialized(e);

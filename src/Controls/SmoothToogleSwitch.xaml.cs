@@ -50,7 +50,7 @@ namespace PrideNo.Controls
         /// </summary>
         /// <param name="sender">Object</param>
         /// <param name="e">MouseButtonEventArgs</param>
-        private void getValue(object sender, MouseButtonEventArgs e)
+        private void SliderOnPreviewMouseButton(object sender, MouseButtonEventArgs e)
         {
             getValue2();
         }
