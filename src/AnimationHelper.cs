@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
 using STUICore.Logging;
@@ -61,10 +60,8 @@ namespace PrideNo
                     placeHolder.ContentTemplate = transition;
                 }
 
-                var stopwatch = Stopwatch.StartNew();
                 placeHolder.Content = null;
                 placeHolder.Content = view;
-                stopwatch.Stop();
                 placeHolder.Focus();
             }
             catch (Exception e)

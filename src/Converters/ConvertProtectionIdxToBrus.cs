@@ -26,12 +26,12 @@ namespace PrideNo.Converters
         /// <param name="parameter">Not used.</param>
         /// <param name="culture">Not used.</param>
         /// <returns>Returns {SolidColorBrush} if the convertion succeed.</returns>
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
 
             if (value is int)
             {
-                int percent = int.Parse(value.ToString());
+                int percent = (int)value;
                 SolidColorBrush result = null;
                 BrushConverter converter = new BrushConverter();
 

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
-using STUICore.Core;
 
 namespace PrideNo.Converters
 {
@@ -10,7 +9,7 @@ namespace PrideNo.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return (value).ToString().Equals((string)parameter) ? Visibility.Visible : Visibility.Collapsed;
+            return value.ToString().Equals((string)parameter) ? Visibility.Visible : Visibility.Collapsed;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -34,22 +34,22 @@ namespace PrideNo.Converters
                     ///for GB and more
                     if (dataSize > 1099511627776) //1 TB
                     {
-                        valToDisplay = ((double)dataSize / 1099511627776) * 1;
+                        valToDisplay = (double)dataSize / 1099511627776;
                         bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_008"); //TB
                     }
                     else if (dataSize > 1073741824) // 1 GB = 1024 * 1024 * 1024...
                     {
-                        valToDisplay = ((double)dataSize / 1073741824) * 1;
+                        valToDisplay = (double)dataSize / 1073741824;
                         bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_218");
                     }
                     else if (dataSize > 1048576) // 1 MB = 1024 * 1024
                     {
-                        valToDisplay = ((double)dataSize / 1048576) * 1;
+                        valToDisplay = (double)dataSize / 1048576;
                         bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_229");
                     }
                     else if (dataSize > 1024) // 1 Ko= 1024 octect
                     {
-                        valToDisplay = ((double)dataSize / 1024) * 1;
+                        valToDisplay = (double)dataSize / 1024;
                         bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_011");
                     }
 

@@ -18,8 +18,7 @@ namespace PrideNo.Converters
             {
                 DateTime d = new DateTime((long)value);
                 String dateTmpl = "H:mm:ss";
-                String s = STUICore.Core.DateHelper.GetStringFromDate(d, dateTmpl);
-                return s;
+                return STUICore.Core.DateHelper.GetStringFromDate(d, dateTmpl);
             }
             return string.Empty;
         }
