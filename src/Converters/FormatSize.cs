@@ -24,9 +24,9 @@ namespace PrideNo.Converters
 
             try
             {
-                string temp = string.Empty;
+                string formattedSize = string.Empty;
                 ulong dataSize = (ulong)value;
-                string bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_012");
+                string unitFormat = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_012");
 
                 if (dataSize > 0 && dataSize != ulong.MaxValue)
                 {
@@ -35,26 +35,26 @@ namespace PrideNo.Converters
                     if (dataSize > 1099511627776) //1 TB
                     {
                         valToDisplay = (double)dataSize / 1099511627776;
-                        bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_008"); //TB
+                        unitFormat = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_008"); //TB
                     }
                     else if (dataSize > 1073741824) // 1 GB = 1024 * 1024 * 1024...
                     {
                         valToDisplay = (double)dataSize / 1073741824;
-                        bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_218");
+                        unitFormat = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_218");
                     }
                     else if (dataSize > 1048576) // 1 MB = 1024 * 1024
                     {
                         valToDisplay = (double)dataSize / 1048576;
-                        bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_229");
+                        unitFormat = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_BKP_229");
                     }
                     else if (dataSize > 1024) // 1 Ko= 1024 octect
                     {
                         valToDisplay = (double)dataSize / 1024;
-                        bitRange = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_011");
+                        unitFormat = TranslateFrmk.GenericTranslateManager.Instance.getValueByKey("IDS_DS_011");
                     }
 
-                    temp = string.Format(CultureInfo.CurrentUICulture, "{0:0.00}", valToDisplay);
-                    result = string.Format(CultureInfo.CurrentUICulture, bitRange, temp);
+                    formattedSize = string.Format(CultureInfo.CurrentUICulture, "{0:0.00}", valToDisplay);
+                    result = string.Format(CultureInfo.CurrentUICulture, unitFormat, formattedSize);
                 }
                 else if (dataSize == ulong.MaxValue)
                 {
@@ -62,8 +62,8 @@ namespace PrideNo.Converters
                 }
                 else
                 {
-                    temp = string.Format(CultureInfo.CurrentUICulture, "{0:0.00}", 0);
-                    result = string.Format(CultureInfo.CurrentUICulture, bitRange, temp);
+                    formattedSize = string.Format(CultureInfo.CurrentUICulture, "{0:0.00}", 0);
+                    result = string.Format(CultureInfo.CurrentUICulture, unitFormat, formattedSize);
                 }
             }
             catch

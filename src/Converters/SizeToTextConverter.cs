@@ -16,18 +16,18 @@ namespace PrideNo.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string status = "Default";
+            string tierSet = "Default";
             // A non-string parameter is ignored and leaves the default tier set.
             if(null != parameter && parameter is string)
             {
-                status = parameter as string;
+                tierSet = parameter as string;
             }
             long fileSize = 0;
             // The value is parsed from its string form, so any integral type or integer string
             // works; text with a decimal point fails parsing and gives an empty string.
             if (null != value && long.TryParse(value.ToString(), out fileSize))
             {
-                if(status == "bytes")
+                if(tierSet == "bytes")
                 {
                     // Integer division makes each test a threshold: 1,073,741,824 or more passes
                     // here, 1,048,576 or more the next test, 1,024 or more the one after, and
