@@ -10,13 +10,13 @@ namespace PrideNo.Converters
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             Visibility result = Visibility.Hidden;
-            int tmp;
+            int mediaCount;
 
             if (value != null)
             {
-                if (int.TryParse(value.ToString(), out tmp))
+                if (int.TryParse(value.ToString(), out mediaCount))
                 {
-                    if (tmp > 0)
+                    if (mediaCount > 0)
                     {
                         result = Visibility.Visible;
                     }
